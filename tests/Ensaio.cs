@@ -67,10 +67,11 @@ namespace Norvovia.Tests
         protected void Clicar(Form form, string botao)
         {
             Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => this.Responder(form);
+            timer.Tick += (s, e) => form.BeginInvoke((Action)(() => this.Responder(form)));
             timer.Start();
             try
             {
+                Controlo<Button>(form, botao).Select();
                 Controlo<Button>(form, botao).PerformClick();
             }
             finally
