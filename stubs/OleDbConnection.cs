@@ -1,7 +1,7 @@
 // Stand-in for the Access database engine (Jet) and its OLE DB provider, which Mono lacks:
 // these System.Data.OleDb classes are compiled into the program off Windows and hand the
 // program's SQL on to SQLite through Mono.Data.Sqlite. The database is the connection string's
-// Data Source; a new file gets the schema of the .sql of the same name in the program's folder.
+// Data Source; a new file gets the schema of the .sql of the same name beside the program.
 namespace System.Data.OleDb
 {
     using System.Data.Common;
@@ -74,7 +74,7 @@ namespace System.Data.OleDb
             this.sqlite.Open();
             if (novo)
             {
-                string esquema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.GetFileNameWithoutExtension(ficheiro) + ".sql");
+                string esquema = Path.Combine(Path.GetDirectoryName(typeof(OleDbConnection).Assembly.Location), Path.GetFileNameWithoutExtension(ficheiro) + ".sql");
                 using (SqliteCommand comando = this.sqlite.CreateCommand())
                 {
                     comando.CommandText = File.ReadAllText(esquema);
