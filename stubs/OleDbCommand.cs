@@ -68,7 +68,6 @@ namespace System.Data.OleDb
             comando.CommandText = Regex.Replace(this.CommandText, @"'(?:[^']|'')*'(\s*\+)?|\+(?=\s*')|\?(?=\s*=\s*\d)", m =>
                 m.Value == "?" ? "CAST(? AS NUMERIC)"
                 : m.Value.EndsWith("+") ? m.Value.Substring(0, m.Value.Length - 1) + "||" : m.Value);
-            comando.Transaction = (SqliteTransaction)this.Transaction;
             foreach (DbParameter parametro in this.parametros)
             {
                 comando.Parameters.Add(new SqliteParameter { Value = parametro.Value });

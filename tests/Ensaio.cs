@@ -91,14 +91,10 @@ namespace Norvovia.Tests
                     this.mensagens.Add((string)texto.GetValue(dialogo));
                     controlos.OfType<Button>().First().PerformClick();
                 }
-                else if (this.ficheiroAGravar != null)
+                else
                 {
                     controlos.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = this.ficheiroAGravar;
                     controlos.OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
-                }
-                else
-                {
-                    controlos.OfType<Button>().First(b => b.Text.Contains("Cancel")).PerformClick();
                 }
             }
         }

@@ -2,11 +2,10 @@ namespace Norvovia.Tests
 {
     using System;
     using System.IO;
-    using System.Text;
-    using iTextSharp.text.pdf;
-    using System.Data;
     using System.Linq;
+    using System.Text;
     using System.Windows.Forms;
+    using iTextSharp.text.pdf;
     using NUnit.Framework;
 
     public class RgpdTests : Ensaio
