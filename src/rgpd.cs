@@ -62,15 +62,15 @@ namespace Norvovia
                 bool flag = false;
                 if (dialog1.ShowDialog() == DialogResult.OK)
                 {
-                    // The old file is deleted first so a locked file is reported before any PDF
-                    // work. The flag then skips the export.
+                    // The old file is deleted first so a locked or protected file is reported
+                    // before any PDF work. The flag then skips the export.
                     if (File.Exists(dialog1.FileName))
                     {
                         try
                         {
                             File.Delete(dialog1.FileName);
                         }
-                        catch (IOException exception1)
+                        catch (Exception exception1)
                         {
                             flag = true;
                             MessageBox.Show("Erro a gravar ficheiro." + exception1.Message);
@@ -136,14 +136,21 @@ namespace Norvovia
                 // Update in the catch sees them.
                 this.Validate();
                 this.rgpdBindingSource.EndEdit();
-                // Insert is tried first. Any exception, such as a row already existing for this
-                // member, falls through to the catch, which saves the loaded rgpd rows with Update
-                // instead.
+                // Insert is tried first. When it fails with this member's rgpd row loaded, the row
+                // already exists and the catch saves it with Update instead; with no row loaded,
+                // nothing was saved and the error is shown.
                 this.rgpdTableAdapter.Insert(this.nsqql, this.marketing.Checked, this.com_email.Checked, false);
+                // The inserted row is loaded, so a later save in this window updates it.
+                this.rgpdTableAdapter.FillBy1(this.rgpdDataSet.rgpd, this.nsqql);
                 MessageBox.Show("Configuração inserida!", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch (Exception)
+            catch (Exception exception1)
             {
+                if (this.rgpdDataSet.rgpd.Rows.Count == 0)
+                {
+                    MessageBox.Show("Erro :" + exception1.Message);
+                    return;
+                }
                 this.rgpdTableAdapter.Update(this.rgpdDataSet.rgpd);
                 MessageBox.Show("Configuração actualizada!", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

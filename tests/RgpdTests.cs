@@ -36,13 +36,9 @@ namespace Norvovia.Tests
             {
                 Controlo<CheckBox>(form, "marketing").Checked = true;
                 this.Clicar(form, "button2");
-            }
-            Assert.That(this.mensagens, Is.EqualTo(new[] { "Configuração inserida!" }));
-            Assert.That(this.Preferencias(12).Rows[0].ItemArray, Is.EqualTo(new object[] { 12, true, false, false }));
+                Assert.That(this.mensagens, Is.EqualTo(new[] { "Configuração inserida!" }));
+                Assert.That(this.Preferencias(12).Rows[0].ItemArray, Is.EqualTo(new object[] { 12, true, false, false }));
 
-            using (rgpd form = this.Abrir("12"))
-            {
-                Assert.That(Controlo<CheckBox>(form, "marketing").Checked, Is.True);
                 CheckBox email = Controlo<CheckBox>(form, "com_email");
                 email.Select();
                 email.Checked = true;
@@ -50,6 +46,33 @@ namespace Norvovia.Tests
             }
             Assert.That(this.mensagens[1], Is.EqualTo("Configuração actualizada!"));
             Assert.That(this.Preferencias(12).Rows[0].ItemArray, Is.EqualTo(new object[] { 12, true, true, false }));
+
+            using (rgpd form = this.Abrir("12"))
+            {
+                Assert.That(Controlo<CheckBox>(form, "marketing").Checked, Is.True);
+                Assert.That(Controlo<CheckBox>(form, "com_email").Checked, Is.True);
+                CheckBox marketing = Controlo<CheckBox>(form, "marketing");
+                marketing.Select();
+                marketing.Checked = false;
+                this.Clicar(form, "button2");
+            }
+            Assert.That(this.mensagens[2], Is.EqualTo("Configuração actualizada!"));
+            Assert.That(this.Preferencias(12).Rows[0].ItemArray, Is.EqualTo(new object[] { 12, false, true, false }));
+        }
+
+        [Test]
+        public void GuardarSemGravarMostraOErro()
+        {
+            this.PorSocio("12", "Maria", new DateTime(1980, 5, 6), false);
+
+            using (rgpd form = this.Abrir("12"))
+            {
+                new rgpdDataSetTableAdapters.rgpdTableAdapter().Insert(12, false, false, false);
+                Controlo<CheckBox>(form, "marketing").Checked = true;
+                this.Clicar(form, "button2");
+            }
+            Assert.That(this.mensagens.Single(), Does.StartWith("Erro :"));
+            Assert.That(this.Preferencias(12).Rows[0].ItemArray, Is.EqualTo(new object[] { 12, false, false, false }));
         }
 
         [Test]
