@@ -49,9 +49,9 @@ namespace Norvovia.Tests
 
             using (rgpd form = this.Abrir("12"))
             {
-                Assert.That(Controlo<CheckBox>(form, "marketing").Checked, Is.True);
-                Assert.That(Controlo<CheckBox>(form, "com_email").Checked, Is.True);
                 CheckBox marketing = Controlo<CheckBox>(form, "marketing");
+                Assert.That(marketing.Checked, Is.True);
+                Assert.That(Controlo<CheckBox>(form, "com_email").Checked, Is.True);
                 marketing.Select();
                 marketing.Checked = false;
                 this.Clicar(form, "button2");
