@@ -28,7 +28,7 @@ namespace Norvovia
         /// Field initializers run before the constructor. A non-numeric member number throws
         /// FormatException while the form is being created, and a null string converts to 0.
         /// </summary>
-        private int nsqql = Convert.ToInt32(aplicacao.num_associado);
+        private int num_socio = Convert.ToInt32(aplicacao.num_associado);
         private DataGridViewTextBoxColumn numeroSocioDataGridViewTextBoxColumn;
         private TextBox numero_socio;
         private DataGridViewTextBoxColumn observacoesDataGridViewTextBoxColumn;
@@ -139,9 +139,9 @@ namespace Norvovia
                 // Insert is tried first. When it fails with this member's rgpd row loaded, the row
                 // already exists and the catch saves it with Update instead; with no row loaded,
                 // nothing was saved and the error is shown.
-                this.rgpdTableAdapter.Insert(this.nsqql, this.marketing.Checked, this.com_email.Checked, false);
+                this.rgpdTableAdapter.Insert(this.num_socio, this.marketing.Checked, this.com_email.Checked, false);
                 // The inserted row is loaded, so a later save in this window updates it.
-                this.rgpdTableAdapter.FillBy1(this.rgpdDataSet.rgpd, this.nsqql);
+                this.rgpdTableAdapter.FillBy1(this.rgpdDataSet.rgpd, this.num_socio);
                 MessageBox.Show("Configuração inserida!", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exception1)
@@ -416,7 +416,7 @@ namespace Norvovia
             this.sociosTableAdapter.Fill(this.registroDataSet1.Socios);
             // Loads only this member's rgpd rows, so the bound checkboxes show the stored
             // preferences.
-            this.rgpdTableAdapter.FillBy1(this.rgpdDataSet.rgpd, this.nsqql);
+            this.rgpdTableAdapter.FillBy1(this.rgpdDataSet.rgpd, this.num_socio);
             // Overwrites the value bound from the rgpd row with the application's current member
             // number.
             this.numero_socio.Text = aplicacao.num_associado;
