@@ -3,7 +3,6 @@ namespace Norvovia
     using iTextSharp.text;
     using iTextSharp.text.pdf;
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
@@ -85,13 +84,12 @@ namespace Norvovia
                             PdfPTable table1 = new PdfPTable(this.socio_export.Columns.Count);
                             table1.DefaultCell.Padding = 3f;
                             table1.WidthPercentage = 100f;
-                            table1.HorizontalAlignment = 0;
+                            table1.HorizontalAlignment = Element.ALIGN_LEFT;
                             foreach (DataGridViewColumn column1 in this.socio_export.Columns)
                             {
-                                PdfPCell cell1 = new PdfPCell(new Phrase(column1.HeaderText));
-                                table1.AddCell(cell1);
+                                table1.AddCell(new PdfPCell(new Phrase(column1.HeaderText)));
                             }
-                            foreach (DataGridViewRow row1 in (IEnumerable)this.socio_export.Rows)
+                            foreach (DataGridViewRow row1 in this.socio_export.Rows)
                             {
                                 foreach (DataGridViewCell cell2 in row1.Cells)
                                 {
