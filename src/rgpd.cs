@@ -53,69 +53,69 @@ namespace Norvovia
             // returned nothing.
             if (this.socio_export.Rows.Count > 0)
             {
-                SaveFileDialog dialog1 = new SaveFileDialog
+                SaveFileDialog dialog = new SaveFileDialog
                 {
                     Filter = "PDF (*.pdf)|*.pdf",
                     FileName = "exportacao.pdf"
                 };
-                bool flag = false;
-                if (dialog1.ShowDialog() == DialogResult.OK)
+                bool deleteFailed = false;
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     // The old file is deleted first so a locked or protected file is reported
-                    // before any PDF work. The flag then skips the export.
-                    if (File.Exists(dialog1.FileName))
+                    // before any PDF work, and deleteFailed then skips the export.
+                    if (File.Exists(dialog.FileName))
                     {
                         try
                         {
-                            File.Delete(dialog1.FileName);
+                            File.Delete(dialog.FileName);
                         }
-                        catch (Exception exception1)
+                        catch (Exception exception)
                         {
-                            flag = true;
-                            MessageBox.Show("Erro a gravar ficheiro." + exception1.Message);
+                            deleteFailed = true;
+                            MessageBox.Show("Erro a gravar ficheiro." + exception.Message);
                         }
                     }
-                    if (!flag)
+                    if (!deleteFailed)
                     {
                         try
                         {
                             // There is one PDF column per grid column, so the header row and each
                             // data row each fill exactly one table row.
-                            PdfPTable table1 = new PdfPTable(this.socio_export.Columns.Count);
-                            table1.DefaultCell.Padding = 3f;
-                            table1.WidthPercentage = 100f;
-                            table1.HorizontalAlignment = Element.ALIGN_LEFT;
-                            foreach (DataGridViewColumn column1 in this.socio_export.Columns)
+                            PdfPTable table = new PdfPTable(this.socio_export.Columns.Count);
+                            table.DefaultCell.Padding = 3f;
+                            table.WidthPercentage = 100f;
+                            table.HorizontalAlignment = Element.ALIGN_LEFT;
+                            foreach (DataGridViewColumn column in this.socio_export.Columns)
                             {
-                                table1.AddCell(new PdfPCell(new Phrase(column1.HeaderText)));
+                                table.AddCell(new PdfPCell(new Phrase(column.HeaderText)));
                             }
-                            foreach (DataGridViewRow row1 in this.socio_export.Rows)
+                            foreach (DataGridViewRow row in this.socio_export.Rows)
                             {
-                                foreach (DataGridViewCell cell2 in row1.Cells)
+                                foreach (DataGridViewCell cell in row.Cells)
                                 {
                                     // A null cell Value throws here. The outer catch reports it
                                     // before the FileStream is opened, so no file is written.
-                                    table1.AddCell(cell2.Value.ToString());
+                                    table.AddCell(cell.Value.ToString());
                                 }
                             }
-                            using (FileStream stream1 = new FileStream(dialog1.FileName, FileMode.Create))
+                            using (FileStream stream = new FileStream(dialog.FileName, FileMode.Create))
                             {
                                 // Landscape A4 with margins left 10, right 20, top 20 and bottom
                                 // 10 points.
-                                Document document1 = new Document(PageSize.A4.Rotate(), 10f, 20f, 20f, 10f);
-                                PdfWriter.GetInstance(document1, stream1);
-                                document1.Open();
-                                document1.Add(table1);
+                                Document document = new Document(PageSize.A4.Rotate(), 10f, 20f, 20f, 10f);
+                                PdfWriter.GetInstance(document, stream);
+                                document.Open();
+                                document.Add(table);
                                 // The Document must be closed before the stream, or the PDF is
                                 // left unfinished.
-                                document1.Close();
-                                stream1.Close();
+                                document.Close();
+                                stream.Close();
                             }
                             MessageBox.Show("Dados exportados com sucesso !!!", "Info");
                         }
-                        catch (Exception exception2)
+                        catch (Exception exception)
                         {
-                            MessageBox.Show("Erro :" + exception2.Message);
+                            MessageBox.Show("Erro :" + exception.Message);
                         }
                     }
                 }
@@ -142,11 +142,11 @@ namespace Norvovia
                 this.rgpdTableAdapter.FillBy1(this.rgpdDataSet.rgpd, this.num_socio);
                 MessageBox.Show("Configuração inserida!", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
                 if (this.rgpdDataSet.rgpd.Rows.Count == 0)
                 {
-                    MessageBox.Show("Erro :" + exception1.Message);
+                    MessageBox.Show("Erro :" + exception.Message);
                     return;
                 }
                 this.rgpdTableAdapter.Update(this.rgpdDataSet.rgpd);
